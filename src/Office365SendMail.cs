@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 using Microsoft.Graph;
+using Microsoft.Graph.Models;
+using Microsoft.Kiota.Abstractions.Authentication;
 using Microsoft.Identity.Client;
 using System.IO;
 using System.Net.Http.Headers;
@@ -21,7 +23,7 @@ namespace MailDivSender
 			public string ClientID;
 			public string MyUri;
 
-			public async Task AuthenticateRequestAsync(System.Net.Http.HttpRequestMessage request)
+			public async Task AuthenticateRequestAsync(Microsoft.Kiota.Abstractions.RequestInformation request, Dictionary<string, object> additionalAuthenticationContext = null, System.Threading.CancellationToken cancellationToken = default)
 			{
 				string[] Scopes = { "User.Read", "Mail.Send" };
 
@@ -33,7 +35,7 @@ namespace MailDivSender
 					AccessToken = ar.AccessToken;
 				}
 
-				request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", AccessToken);
+				request.Headers.Add("Authorization", "Bearer " + AccessToken);
 			}
 		}
 		public Office365SendMail()
@@ -63,7 +65,7 @@ namespace MailDivSender
 					// (2/3)", "Report (3/3)".
 					var message = new Message
 					{
-						ToRecipients = new Recipient[] { new Recipient { EmailAddress = new EmailAddress { Name = addresspack.ToAddress.Name, Address = addresspack.ToAddress.Address } } },
+						ToRecipients = new List<Recipient> { new Recipient { EmailAddress = new EmailAddress { Name = addresspack.ToAddress.Name, Address = addresspack.ToAddress.Address } } },
 						From = new Recipient { EmailAddress = new EmailAddress { Name = addresspack.FromAddress.Name, Address = addresspack.FromAddress.Address } },
 						Subject = string.Format("{0} ({1}/{2})", addresspack.Subject, iCount + 1, iAllCount),
 						Body = new ItemBody { ContentType = BodyType.Text, Content = addresspack.Message }
@@ -86,19 +88,19 @@ namespace MailDivSender
 						}
 					}
 
-					message.Attachments = new MessageAttachmentsCollectionPage()
+					message.Attachments = new List<Attachment>()
 					{
 						new FileAttachment
 						{
 							// This tells Graph that the attachment is a file attachment.
-							ODataType = "#microsoft.graph.fileAttachment",
+							OdataType = "#microsoft.graph.fileAttachment",
 							ContentBytes = System.IO.File.ReadAllBytes(filepath),
 							Name = Path.GetFileName(filepath)
 						}
 					};
 					// Wait blocks this worker thread, and a failure surfaces as an
 					// AggregateException that wraps the real error.
-					graphClient.Me.SendMail(message).Request().PostAsync().Wait();
+					graphClient.Me.SendMail.PostAsync(new Microsoft.Graph.Me.SendMail.SendMailPostRequestBody { Message = message }).Wait();
 
 					callback("完了 " + filepath);
 
