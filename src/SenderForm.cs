@@ -43,6 +43,7 @@ namespace MailDivSender
 			ctl.OnRemove += (object s, EventArgs args) =>
 			{
 				CCAddressPanel.Controls.Remove(s as Control);
+				(s as Control).Dispose();
 			};
 
 			return ctl;
@@ -88,12 +89,18 @@ namespace MailDivSender
 			if (e.KeyData == Keys.Up)
 			{
 				// Indices run in ascending order, so selected items next to each other move up
-				// together. An item already at the top stays where it is.
+				// together. Items already at the top, with the selected items right below them,
+				// stay where they are.
 				List<int> list = new List<int>();
 				foreach (var idx in AttachList.SelectedIndices) list.Add((int)idx);
+				int top = 0;
 				foreach (var idx in list)
 				{
-					if (idx == 0) continue;
+					if (idx == top)
+					{
+						top++;
+						continue;
+					}
 					var file = AttachList.Items[idx] as string;
 					AttachList.Items.RemoveAt(idx);
 					AttachList.Items.Insert(idx - 1, file);
@@ -106,9 +113,14 @@ namespace MailDivSender
 				// The order is reversed so the lowest item moves first. For example, with items 3
 				// and 4 selected out of 6, item 4 goes to 5, then item 3 goes to 4.
 				list.Reverse();
+				int bottom = AttachList.Items.Count - 1;
 				foreach (var idx in list)
 				{
-					if (idx == AttachList.Items.Count - 1) continue;
+					if (idx == bottom)
+					{
+						bottom--;
+						continue;
+					}
 					var file = AttachList.Items[idx] as string;
 					AttachList.Items.RemoveAt(idx);
 					AttachList.Items.Insert(idx + 1, file);
