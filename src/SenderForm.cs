@@ -285,20 +285,20 @@ namespace MailDivSender
 
 			foreach (var ctl in CCAddressPanel.Controls)
 			{
-				var ccftl = ctl as SelectedAddressControl;
+				var ccctl = ctl as SelectedAddressControl;
 
-				var senderXmlElment2 = document.CreateElement("cc");
-				senderXmlElment2.SetAttribute("name", ccftl.Get().Name);
-				senderXmlElment2.SetAttribute("address", ccftl.Get().Address);
-				ccrootXmlElment.AppendChild(senderXmlElment2);
+				var ccXmlElment = document.CreateElement("cc");
+				ccXmlElment.SetAttribute("name", ccctl.Get().Name);
+				ccXmlElment.SetAttribute("address", ccctl.Get().Address);
+				ccrootXmlElment.AppendChild(ccXmlElment);
 
-				if(ccftl.Kind == SelectedAddressControl.CCKindType.CC)
+				if(ccctl.Kind == SelectedAddressControl.CCKindType.CC)
 				{
-					senderXmlElment2.SetAttribute("type", "CC");
+					ccXmlElment.SetAttribute("type", "CC");
 				}
-				if (ccftl.Kind == SelectedAddressControl.CCKindType.BCC)
+				if (ccctl.Kind == SelectedAddressControl.CCKindType.BCC)
 				{
-					senderXmlElment2.SetAttribute("type", "BCC");
+					ccXmlElment.SetAttribute("type", "BCC");
 				}
 			}
 
