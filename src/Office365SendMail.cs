@@ -7,7 +7,6 @@ using Microsoft.Graph.Models;
 using Microsoft.Kiota.Abstractions.Authentication;
 using Microsoft.Identity.Client;
 using System.IO;
-using System.Net.Http.Headers;
 
 namespace MailDivSender
 {
@@ -48,7 +47,6 @@ namespace MailDivSender
 
 			var ClientID = Properties.Settings.Default.Office365ClientID;
 			var MyUri = Properties.Settings.Default.Office365Uri;
-			Exception exp = null;
 			try
 			{
 				// A new provider is made on each Send call, so each batch prompts for sign-in
@@ -79,12 +77,12 @@ namespace MailDivSender
 							// The CC and BCC lists stay null when there are no entries of that
 							// kind, and are created when the first one is found.
 							if (message.CcRecipients == null) message.CcRecipients = new List<Recipient>();
-							(message.CcRecipients as List<Recipient>).Add(new Recipient { EmailAddress = new EmailAddress { Name = addr.Address.Name, Address = addr.Address.Address } });
+							message.CcRecipients.Add(new Recipient { EmailAddress = new EmailAddress { Name = addr.Address.Name, Address = addr.Address.Address } });
 						}
 						if (addr.Kind == SelectedAddressControl.CCKindType.BCC)
 						{
 							if (message.BccRecipients == null) message.BccRecipients = new List<Recipient>();
-							(message.BccRecipients as List<Recipient>).Add(new Recipient { EmailAddress = new EmailAddress { Name = addr.Address.Name, Address = addr.Address.Address } });
+							message.BccRecipients.Add(new Recipient { EmailAddress = new EmailAddress { Name = addr.Address.Name, Address = addr.Address.Address } });
 						}
 					}
 
@@ -111,8 +109,7 @@ namespace MailDivSender
 			catch (Exception e)
 			{
 				// The first failure ends the batch, and files sent before it stay sent.
-				exp = e;
-				return (false, exp);
+				return (false, e);
 			}
 
 			return (true, null);

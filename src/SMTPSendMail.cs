@@ -23,7 +23,6 @@ namespace MailDivSender
 			var smtpport = Properties.Settings.Default.SmtpPort;
 			var smtpenablessl = Properties.Settings.Default.SmtpEnableSSL;
 
-			Exception exp = null;
 			try
 			{
 				using (var client = new SmtpClient())
@@ -72,8 +71,7 @@ namespace MailDivSender
 			catch(Exception e)
 			{
 				// The first failure ends the batch, and earlier files stay sent.
-				exp = e;
-				return (false, exp);
+				return (false, e);
 			}
 
 			return (true, null);

@@ -101,7 +101,7 @@ namespace MailDivSender
 						top++;
 						continue;
 					}
-					var file = AttachList.Items[idx] as string;
+					var file = AttachList.Items[idx];
 					AttachList.Items.RemoveAt(idx);
 					AttachList.Items.Insert(idx - 1, file);
 				}
@@ -121,7 +121,7 @@ namespace MailDivSender
 						bottom--;
 						continue;
 					}
-					var file = AttachList.Items[idx] as string;
+					var file = AttachList.Items[idx];
 					AttachList.Items.RemoveAt(idx);
 					AttachList.Items.Insert(idx + 1, file);
 				}
@@ -130,7 +130,6 @@ namespace MailDivSender
 
 		private async void SendBtn_Click(object sender, EventArgs e)
 		{
-			int iCount = 0;
 			int iAllCount = AttachList.Items.Count;
 			if(iAllCount == 0)
 			{
